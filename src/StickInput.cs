@@ -21,8 +21,8 @@ public class StickInput : MonoBehaviour
     void Update()
     {
         Vector2 dir = AnalogStickRight.GetAxis(handTypeR);
-        // Stick up/down pitches around X and left/right yaws around Y; full deflection turns about
-        // one degree per second.
-        Stick.transform.Rotate(new Vector3(dir.y, dir.x, 0) * Time.deltaTime);
+        // Stick up/down pitches around X and left/right yaws around Y; full deflection turns 1.5
+        // degrees per second.
+        Stick.transform.Rotate(new Vector3(dir.y, dir.x, 0) * Speed * Time.deltaTime);
     }
 }
